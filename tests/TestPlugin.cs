@@ -9,12 +9,22 @@ namespace Rendario.Applications.Perseus.Plugin.Interfaces.Tests
   /// </summary>
   public class TestPlugin : IPluginFactory
   {
-    public Guid PluginGuid { get { return new Guid("0f3b2a51-8c4e-4d7a-9b61-2e5c7d8a9f10"); } }
-    public string PluginName { get { return "Test Plugin"; } }
-    public string Name { get { return "TestPlugin"; } }
-    public Version Version { get { return new Version(1, 0); } }
-    public Version InterfaceVersion { get { return new Version(1, 0); } }
-    public bool Active { get { return true; } }
+    public TestPlugin()
+    {
+      PluginGuid = new Guid("0f3b2a51-8c4e-4d7a-9b61-2e5c7d8a9f10");
+      PluginName = "Test Plugin";
+      Name = "TestPlugin";
+      Version = new Version(1, 0);
+      InterfaceVersion = new Version(1, 0);
+      Active = true;
+    }
+
+    public Guid PluginGuid { get; private set; }
+    public string PluginName { get; private set; }
+    public string Name { get; private set; }
+    public Version Version { get; private set; }
+    public Version InterfaceVersion { get; private set; }
+    public bool Active { get; private set; }
 
     /// <summary>
     /// The service factory received by Initialize.
