@@ -1,7 +1,7 @@
 namespace Rendario.Applications.Perseus.Plugin.Interfaces.Services
 {
     /// <summary>
-    /// EditWaferName result enum
+    /// The result of a prompt shown to the user.
     /// </summary>
     public enum PromptResult
     {
