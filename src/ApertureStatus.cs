@@ -1,7 +1,7 @@
 namespace Rendario.Applications.Perseus.Plugin.Interfaces
 {
     /// <summary>
-    /// Explicit values 1 to 3, listed in descending order. None is 0, so a default field matches no
+    /// Explicit values 1 to 3, listed in descending order. No member is 0, so a default field matches no
     /// member.
     /// </summary>
     public enum ApertureStatus
